@@ -1,0 +1,40 @@
+using System.Linq;
+using System.Windows.Forms;
+using DBat;
+using Xunit;
+
+public class DlgYesNoWithAListTests
+{
+	static Control Find( Form dlg, string name )
+	{
+		return dlg.Controls[name];
+	}
+
+	[Fact]
+	public void ShowsTheLinesOfEachAssignmentInOrder()
+	{
+		using( DlgYesNoWithAList dlg = new DlgYesNoWithAList() )
+		{
+			dlg.AddItems = new object[] { "one", "two" };
+			dlg.AddItems = new object[] { "three" };
+			ListBox list = (ListBox)Find( dlg, "m_lbInformation" );
+			Assert.Equal( new object[] { "one", "two", "three" }, list.Items.Cast<object>().ToArray() );
+			Assert.Equal( SelectionMode.None, list.SelectionMode );
+			Assert.Equal( "Yes", Find( dlg, "m_btnYes" ).Text );
+			Assert.Equal( "No", Find( dlg, "m_btnNo" ).Text );
+		}
+	}
+
+	[Theory]
+	[InlineData( "m_btnYes", DialogResult.Yes )]
+	[InlineData( "m_btnNo", DialogResult.No )]
+	public void ClickingAButtonClosesTheDialogWithItsAnswer( string button, DialogResult expected )
+	{
+		using( DlgYesNoWithAList dlg = new DlgYesNoWithAList() )
+		{
+			dlg.Shown += delegate { ((Button)Find( dlg, button )).PerformClick(); };
+			Assert.Equal( expected, dlg.ShowDialog() );
+			Assert.False( dlg.Visible );
+		}
+	}
+}

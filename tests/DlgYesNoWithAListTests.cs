@@ -5,11 +5,6 @@ using Xunit;
 
 public class DlgYesNoWithAListTests
 {
-	static Control Find( Form dlg, string name )
-	{
-		return dlg.Controls[name];
-	}
-
 	[Fact]
 	public void ShowsTheLinesOfEachAssignmentInOrder()
 	{
@@ -17,11 +12,11 @@ public class DlgYesNoWithAListTests
 		{
 			dlg.AddItems = new object[] { "one", "two" };
 			dlg.AddItems = new object[] { "three" };
-			ListBox list = (ListBox)Find( dlg, "m_lbInformation" );
+			ListBox list = (ListBox)dlg.Controls["m_lbInformation"];
 			Assert.Equal( new object[] { "one", "two", "three" }, list.Items.Cast<object>().ToArray() );
 			Assert.Equal( SelectionMode.None, list.SelectionMode );
-			Assert.Equal( "Yes", Find( dlg, "m_btnYes" ).Text );
-			Assert.Equal( "No", Find( dlg, "m_btnNo" ).Text );
+			Assert.Equal( "Yes", dlg.Controls["m_btnYes"].Text );
+			Assert.Equal( "No", dlg.Controls["m_btnNo"].Text );
 		}
 	}
 
@@ -32,7 +27,7 @@ public class DlgYesNoWithAListTests
 	{
 		using( DlgYesNoWithAList dlg = new DlgYesNoWithAList() )
 		{
-			dlg.Shown += delegate { ((Button)Find( dlg, button )).PerformClick(); };
+			dlg.Shown += delegate { ((Button)dlg.Controls[button]).PerformClick(); };
 			Assert.Equal( expected, dlg.ShowDialog() );
 			Assert.False( dlg.Visible );
 		}
